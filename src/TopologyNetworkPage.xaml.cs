@@ -1,0 +1,41 @@
+/*
+ * Declares a data shape for one remote endpoint on the topology page, made of a connection line,
+ * an IP and free-form details, all as display text. The page also carries node, connection and
+ * remote counts as text that starts at "0".
+ */
+using Microsoft.UI.Xaml.Controls; 
+using Microsoft.UI.Xaml.Media; 
+using System.Net.NetworkInformation; 
+using Microsoft.UI.Xaml; 
+using System.Net.Sockets; 
+using Microsoft.UI.Xaml.Input; 
+using WinRT.Interop; 
+using Microsoft.UI; 
+using Microsoft.UI.Windowing; 
+using Microsoft.UI.Dispatching; 
+using Microsoft.UI.Xaml.Shapes; 
+using Windows.ApplicationModel.DataTransfer; 
+using System.Net.Http; 
+using System.Text.Json; 
+using Windows.Storage.Pickers;
+
+namespace NetzDesk 
+{ 
+    public class TopologyRemoteNode 
+    { 
+        public string ConnectionLine { get; set; } = ""; 
+        public string IP { get; set; } = ""; 
+        public string Details { get; set; } = ""; 
+    } 
+
+    public sealed partial class TopologyPage : Page 
+    { 
+        /// <summary>
+        /// Counts are kept as strings so they can be shown as they are, and each starts at "0"
+        /// before anything is mapped.
+        /// </summary>
+        public string StatsNodes { get; set; } = "0"; 
+        public string StatsConnections { get; set; } = "0"; 
+        public string StatsRemotes { get; set; } = "0"; 
+    } 
+}
