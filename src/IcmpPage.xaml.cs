@@ -420,7 +420,7 @@ namespace NetzDesk
 
                 // Queued at low priority so that it runs after the new row is laid out, which
                 // makes ScrollableHeight include the row and scrolls it into view.
-                DispatcherQueue.TryEnqueue(DispatcherQueuePriority.Low, () =>
+                DispatcherQueue.TryEnqueue(Microsoft.UI.Dispatching.DispatcherQueuePriority.Low, () =>
                 {
                     ResultsScrollViewer.UpdateLayout();
                     ResultsScrollViewer.ChangeView(null, ResultsScrollViewer.ScrollableHeight, null);

@@ -186,8 +186,10 @@ public sealed partial class MacPage : Page, INotifyPropertyChanged
                 // Case-insensitive matching lets the script's Name, MAC and Status keys fill the
                 // LocalAdapterData properties.
                 var options = new JsonSerializerOptions { PropertyNameCaseInsensitive = true };
-                // Only output that begins with an array bracket is deserialized; any other output
-                // leaves the list empty, and the vendor loop still starts.
+                // ConvertTo-Json writes a single adapter as a bare object, so it is wrapped into an
+                // array; any other output leaves the list empty, and the vendor loop still starts.
+                output = output.Trim();
+                if (output.StartsWith("{")) output = "[" + output + "]";
                 if (output.StartsWith("["))
                 {
                     var list = JsonSerializer.Deserialize<List<LocalAdapterData>>(output, options);

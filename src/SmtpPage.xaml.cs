@@ -66,6 +66,17 @@ namespace NetzDesk
         public string ColorHex { get; set; } = "#3498DB"; // Blue as Information
     }
 
+    /// <summary>
+    /// One pass, warning or failure badge of the SPF and DMARC checks, built by AddTestResult.
+    /// </summary>
+    public class TestResultItem
+    {
+        public string TestName { get; set; }
+        public string ResultText { get; set; }
+        public string IconGlyph { get; set; }
+        public string IconColor { get; set; }
+    }
+
     public sealed partial class SmtpPage : Page, INotifyPropertyChanged
     {
         // --- UI STATE TRACKERS ---

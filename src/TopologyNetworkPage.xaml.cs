@@ -1,7 +1,6 @@
 /*
  * Declares a data shape for one remote endpoint on the topology page, made of a connection line,
- * an IP and free-form details, all as display text. The page also carries node, connection and
- * remote counts as text that starts at "0".
+ * an IP and free-form details, all as display text.
  */
 using Microsoft.UI.Xaml.Controls; 
 using Microsoft.UI.Xaml.Media; 
@@ -26,16 +25,5 @@ namespace NetzDesk
         public string ConnectionLine { get; set; } = ""; 
         public string IP { get; set; } = ""; 
         public string Details { get; set; } = ""; 
-    } 
-
-    public sealed partial class TopologyPage : Page 
-    { 
-        /// <summary>
-        /// Counts are kept as strings so they can be shown as they are, and each starts at "0"
-        /// before anything is mapped.
-        /// </summary>
-        public string StatsNodes { get; set; } = "0"; 
-        public string StatsConnections { get; set; } = "0"; 
-        public string StatsRemotes { get; set; } = "0"; 
     } 
 }

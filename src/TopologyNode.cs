@@ -106,16 +106,4 @@ namespace NetzDesk
         /// The null-conditional call means raising with no subscribers does nothing.
         /// </summary>
         private void OnPropertyChanged(string propertyName) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-    }
-
-    /// <summary>
-    /// Plain row data with no change notification, so rows are replaced rather than edited in
-    /// place.
-    /// </summary>
-    public class TopologyRemoteNode
-    {
-        public string ConnectionLine { get; set; }
-        public string IP { get; set; }
-        public string Details { get; set; }
-    }
-}
+    }}

@@ -80,7 +80,7 @@ public sealed partial class TracePage : Page, INotifyPropertyChanged
             Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
             "NetzDesk", "WebView2");
 
-        var env = await CoreWebView2Environment.CreateWithOptionsAsync(null, webViewDataFolder);
+        var env = await CoreWebView2Environment.CreateWithOptionsAsync(null, webViewDataFolder, null);
         await MapWebView.EnsureCoreWebView2Async(env);
 
         // addHop appends a point, redraws the polyline and fits the view once there are two points

@@ -1,6 +1,5 @@
 /*
- * Keeps the target IP and MAC for wake-on-LAN, a running flag, and a time-stamped log of colored
- * messages.
+ * One time-stamped, coloured line of the wake-on-LAN page's log.
  */
 using Microsoft.UI.Xaml; 
 using Microsoft.UI.Xaml.Controls; 
@@ -20,13 +19,5 @@ namespace NetzDesk
         /// Each entry defaults to an opaque grey ARGB colour unless a message sets its own.
         /// </summary>
         public string Color { get; set; } = "#FF5A5A5A"; 
-    } 
-
-    public sealed partial class WolPage : Page 
-    { 
-        public string TargetIp { get; set; } = ""; 
-        public string TargetMac { get; set; } = ""; 
-        public bool IsActionRunning { get; set; } = false; 
-        public ObservableCollection<WolLogEntry> LogEntries { get; set; } = new(); 
     } 
 }

@@ -2,15 +2,15 @@
  * Describes the rows shown by the zone lookup page. A DNS record row holds name, type, TTL, value
  * and colours. A reverse-IP detail row holds a key, a value, styling and an optional icon glyph.
  * All values are plain strings, including colours, fonts and weights, so they can be bound
- * straight into the view. The page keeps the current domain, the record count and the current IP
- * as text that starts as "Unknown" or "0". Both row lists are observable collections, so adding or
- * clearing rows updates the bound lists.
+ * straight into the view. The two answer shapes of the reverse-IP lookup follow: the ip-api.com
+ * geolocation and the bgpview.io prefix data, named as their JSON is.
  */
 using Microsoft.UI; 
 using Microsoft.UI.Xaml; 
 using Microsoft.UI.Xaml.Controls; 
 using Microsoft.UI.Xaml.Media; 
 using System; 
+using System.Collections.Generic;
 using System.Collections.ObjectModel; 
 using System.Net.NetworkInformation; 
 using Windows.ApplicationModel.DataTransfer; 
@@ -61,12 +61,40 @@ namespace NetzDesk
         public bool HasIcon => !string.IsNullOrEmpty(IconGlyph); 
     } 
 
-    public sealed partial class ZoneLookupPage : Page 
-    { 
-        public string CurrentDomain { get; set; } = "Unknown"; 
-        public string RecordCountStr { get; set; } = "0"; 
-        public string CurrentIp { get; set; } = "Unknown"; 
-        public ObservableCollection<ZoneRecordItem> ZoneRecords { get; set; } = new(); 
-        public ObservableCollection<ReverseIpDetailItem> ReverseIpRecords { get; set; } = new(); 
-    } 
+    public class ReverseIpGeoData
+    {
+        public string Status { get; set; } = "";
+        public string Country { get; set; } = "";
+        public string RegionName { get; set; } = "";
+        public string City { get; set; } = "";
+        public string Zip { get; set; } = "";
+        public double Lat { get; set; }
+        public double Lon { get; set; }
+        public string Timezone { get; set; } = "";
+        public string Isp { get; set; } = "";
+        public string Org { get; set; } = "";
+        public string As { get; set; } = "";
+    }
+
+    public class BgpViewResponse
+    {
+        public BgpViewData? data { get; set; }
+    }
+
+    public class BgpViewData
+    {
+        public string? ptr_record { get; set; }
+        public List<BgpViewPrefix>? prefixes { get; set; }
+    }
+
+    public class BgpViewPrefix
+    {
+        public string? prefix { get; set; }
+        public BgpViewAsn? asn { get; set; }
+    }
+
+    public class BgpViewAsn
+    {
+        public string? name { get; set; }
+    }
 }
