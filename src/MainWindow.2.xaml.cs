@@ -101,9 +101,9 @@ namespace NetzDesk
 
         private void NavView_ItemInvoked(NavigationView sender, NavigationViewItemInvokedEventArgs args)
         {
-            // Invocations without a container or Tag are ignored. The settings entry maps to
-            // "Settings" whatever its tag is.
-            if (args.InvokedItemContainer != null && args.InvokedItemContainer.Tag != null)
+            // Invocations without a container or Tag are ignored. The settings entry, which
+            // NavigationView creates without a Tag, maps to "Settings" whatever its tag is.
+            if (args.IsSettingsInvoked || (args.InvokedItemContainer != null && args.InvokedItemContainer.Tag != null))
                 NavigateToView(args.IsSettingsInvoked ? "Settings" : args.InvokedItemContainer.Tag.ToString());
         }
 
