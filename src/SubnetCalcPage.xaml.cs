@@ -77,6 +77,9 @@ namespace NetzDesk
 
         private void Input_Changed(object sender, object e)
         {
+            // A TwoWay x:Bind on TextBox.Text updates the source only when the box loses focus,
+            // so the typed address is copied by hand, as WolPage does.
+            IpAddress = IpInput.Text;
             CalculateSubnet();
         }
 
