@@ -20,6 +20,10 @@ using Windows.Storage.Pickers;
 
 namespace NetzDesk 
 { 
+    /// <summary>
+    /// Plain row data with no change notification, so rows are replaced rather than edited in
+    /// place.
+    /// </summary>
     public class TopologyRemoteNode 
     { 
         public string ConnectionLine { get; set; } = ""; 

@@ -106,4 +106,6 @@ namespace NetzDesk
         /// The null-conditional call means raising with no subscribers does nothing.
         /// </summary>
         private void OnPropertyChanged(string propertyName) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
-    }}
+    }
+}
+
