@@ -22,6 +22,14 @@ internal static class TestSupport
         Environment.SetEnvironmentVariable("XDG_DATA_HOME", folder);
         CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
         CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+
+        // A page constructor makes WinRT's module object before the WinUI base fails; that
+        // object's finalizer calls COM, which exists only on Windows and would crash the test
+        // host at the first collection. A ready instance that is never finalized is put first.
+        var module = typeof(WinRT.ComWrappersSupport).Assembly.GetType("WinRT.WinRTModule")!;
+        object instance = RuntimeHelpers.GetUninitializedObject(module);
+        GC.SuppressFinalize(instance);
+        module.GetField("_instance", BindingFlags.Static | BindingFlags.NonPublic)!.SetValue(null, instance);
     }
 
     /// <summary>
