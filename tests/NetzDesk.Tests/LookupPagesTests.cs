@@ -59,24 +59,13 @@ public class LookupPagesTests
     [Fact]
     public async Task SmtpLookupOfAnUnsafeDomainNameStartsNoPowerShell()
     {
-        // A powershell.exe of this test's own on the PATH answers every TXT query with one record.
-        string folder = Path.Combine(Path.GetTempPath(), "netzdesk-ps-" + Path.GetRandomFileName());
-        Directory.CreateDirectory(folder);
-        string fake = Path.Combine(folder, "powershell.exe");
-        File.WriteAllText(fake, "#!/bin/sh\necho 'v=spf1 -all'\n");
-        File.SetUnixFileMode(fake, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
-        string? path = Environment.GetEnvironmentVariable("PATH");
-        Environment.SetEnvironmentVariable("PATH", folder + Path.PathSeparator + path);
-        try
+        // A powershell.exe of this test's own answers every TXT query with one record.
+        await WithPowerShell("#!/bin/sh\necho 'v=spf1 -all'\n", async () =>
         {
             var page = Page<SmtpPage>();
             Assert.Equal(new[] { "v=spf1 -all" }, await (Task<List<string>>)Call(page, "FetchTxtRecordsAsync", "_dmarc.example.com")!);
             Assert.Empty(await (Task<List<string>>)Call(page, "FetchTxtRecordsAsync", "example.com; Remove-Item C:\\x")!);
-        }
-        finally
-        {
-            Environment.SetEnvironmentVariable("PATH", path);
-        }
+        });
     }
 
     [Fact]

@@ -124,6 +124,32 @@ public class NewPagesTests
     }
 
     [Fact]
+    public async Task DnsRecordsScriptGivesTheValueOfEachRecord()
+    {
+        // PowerShell 7 (pwsh, which .ci/run installs) runs the page's script, with a
+        // Resolve-DnsName of this test's own that answers each query with a record of every type.
+        const string standIn = """
+            function Resolve-DnsName($Name, $Type, $ErrorAction) {
+                [pscustomobject]@{ Type = 'A'; IPAddress = '192.0.2.10' }
+                [pscustomobject]@{ Type = 'AAAA'; IPAddress = '2001:db8::10' }
+                [pscustomobject]@{ Type = 'CNAME'; NameHost = 'alias.example.com' }
+                [pscustomobject]@{ Type = 'MX'; Preference = 10; NameExchange = 'mail.example.com' }
+                [pscustomobject]@{ Type = 'NS'; NameHost = 'ns1.example.com' }
+                [pscustomobject]@{ Type = 'TXT'; Strings = @('v=spf1 ', '-all') }
+                [pscustomobject]@{ Type = 'SOA'; PrimaryServer = 'ns1.example.com'; NameAdministrator = 'admin.example.com' }
+            }
+
+            """;
+        var page = Page<DnsPage>();
+        var query = typeof(DnsPage).Assembly.GetType("NetzDesk.SystemQuery")!;
+        await WithPowerShell("#!/bin/sh\nexec pwsh \"$@\"\n", async () => Call(page, "ParseRecords",
+            await (Task<string>)Call(query, "RunPowerShellAsync", standIn + Call(typeof(DnsPage), "RecordsScript", "example.com"))!));
+
+        Assert.Equal(new[] { "A 192.0.2.10", "AAAA 2001:db8::10", "CNAME alias.example.com", "MX 10 mail.example.com", "NS ns1.example.com",
+            "TXT v=spf1 -all", "SOA ns1.example.com (admin.example.com)" }, page.AdvancedRecords.Select(r => r.Type + " " + r.Value));
+    }
+
+    [Fact]
     public void DcdiagPassedAndFailedLinesBecomeRows()
     {
         var page = Page<AdDiagnosePage>();

@@ -7,6 +7,7 @@ using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
 
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
@@ -43,6 +44,22 @@ internal static class TestSupport
         try { typeof(T).GetConstructor(Type.EmptyTypes)!.Invoke(page, null); }
         catch (TargetInvocationException) { }
         return (T)page;
+    }
+
+    /// <summary>
+    /// Runs a test with a powershell.exe of its own, a shell script, first on the PATH.
+    /// </summary>
+    public static async Task WithPowerShell(string shellScript, Func<Task> test)
+    {
+        string folder = Path.Combine(Path.GetTempPath(), "netzdesk-ps-" + Path.GetRandomFileName());
+        Directory.CreateDirectory(folder);
+        string fake = Path.Combine(folder, "powershell.exe");
+        File.WriteAllText(fake, shellScript);
+        File.SetUnixFileMode(fake, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.UserExecute);
+        string? path = Environment.GetEnvironmentVariable("PATH");
+        Environment.SetEnvironmentVariable("PATH", folder + Path.PathSeparator + path);
+        try { await test(); }
+        finally { Environment.SetEnvironmentVariable("PATH", path); }
     }
 
     public static object? Call(object target, string method, params object?[] args)
