@@ -214,7 +214,7 @@ namespace NetzDesk
 
             // Each run gets a new source; a stop click and Page_Unloaded cancel whichever one is
             // current.
-            _cts = new CancellationTokenSource();
+            var cts = _cts = new CancellationTokenSource();
 
             try
             {
@@ -232,8 +232,8 @@ namespace NetzDesk
             }
             finally
             {
-                // Resets the button however the run ended.
-                SetUiState(false);
+                // Resets the button however the run ended, unless a newer run has started since.
+                if (_cts == cts) SetUiState(false);
             }
         }
 

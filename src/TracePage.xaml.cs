@@ -12,6 +12,7 @@ using Microsoft.UI.Xaml.Controls;
 using Microsoft.UI.Xaml.Input;
 using Microsoft.Web.WebView2.Core;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -50,7 +51,7 @@ public sealed partial class TracePage : Page, INotifyPropertyChanged
     private bool _destinationReached = false;
 
     // Cache, um nicht 20-mal dieselbe IP zu fragen
-    private Dictionary<string, TraceIpLocation?> _geoCache = new();
+    private ConcurrentDictionary<string, TraceIpLocation?> _geoCache = new();
 
     public TracePage()
     {
