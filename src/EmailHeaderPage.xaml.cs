@@ -357,7 +357,7 @@ namespace NetzDesk
                 "PASS" => "#2e7d32",
                 "FAIL" => "#c62828",
                 "SOFTFAIL" => "#f57c00",
-                "NEUTRAL" => "#1A223344",
+                "NEUTRAL" => "#223344",
                 _ => "Gray"
             };
         }

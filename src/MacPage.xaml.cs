@@ -174,7 +174,7 @@ public sealed partial class MacPage : Page, INotifyPropertyChanged
                 CreateNoWindow = true
             };
 
-            var proc = new Process { StartInfo = psi };
+            using var proc = new Process { StartInfo = psi };
             proc.Start();
             string output = await proc.StandardOutput.ReadToEndAsync();
             // Reading to the end before waiting for exit keeps the child process from blocking on

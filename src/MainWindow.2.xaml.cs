@@ -22,6 +22,8 @@ namespace NetzDesk
         /// until one exists.
         /// </summary>
         public static MainWindow Current { get; private set; }
+        // Held by the window, since UISettings raises ColorValuesChanged only while it is alive.
+        private readonly UISettings _uiSettings = new();
         public MainWindow()
         {
             Current = this; InitializeComponent();
@@ -34,7 +36,7 @@ namespace NetzDesk
             if (RootGrid.ActualTheme != ElementTheme.Default) RootGrid.ActualThemeChanged += (s, e) => ApplyTheme();
             // ColorValuesChanged can arrive off the UI thread, so ApplyTheme, which touches UI
             // elements, is queued onto the window's dispatcher.
-            var uiSettings = new UISettings(); uiSettings.ColorValuesChanged += (sender, args) => DispatcherQueue.TryEnqueue(() => ApplyTheme());
+            _uiSettings.ColorValuesChanged += (sender, args) => DispatcherQueue.TryEnqueue(() => ApplyTheme());
         }
 
         private void SetWindowSize(int width, int height)

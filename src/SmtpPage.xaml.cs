@@ -183,6 +183,9 @@ namespace NetzDesk
 
         private void SearchButton_Click(object sender, RoutedEventArgs e) => _ = PerformLookupAsync();
 
+        // Counts the lookups started, so an earlier one that is still running stops adding rows.
+        private int _lookupId;
+
         /// <summary>
         /// Drives one complete check and is the only caller of the fetch and parse methods, so the
         /// order of steps here is the page's whole workflow.
@@ -191,6 +194,7 @@ namespace NetzDesk
         {
             string domain = SearchInput.Text.Trim();
             if (string.IsNullOrEmpty(domain)) return;
+            int lookupId = ++_lookupId;
 
             // Clean input
             domain = domain.Replace("https://", "").Replace("http://", "").Replace("www.", "").Split('/')[0];
@@ -216,6 +220,7 @@ namespace NetzDesk
             // All three fetches run in parallel PowerShell processes; because each catches its own
             // exceptions and returns a list, reading `.Result` afterwards does not block or throw.
             await Task.WhenAll(mxTask, txtTask, dmarcTask);
+            if (lookupId != _lookupId) return;
 
             // 2. Process MX records
             var mxList = mxTask.Result;
@@ -231,6 +236,7 @@ namespace NetzDesk
                     mx.IpAddress = ipHost.AddressList.FirstOrDefault()?.ToString() ?? "Auflösung fehlerhaft";
                 }
                 catch { mx.IpAddress = "Nicht auflösbar"; }
+                if (lookupId != _lookupId) return;
                 MxRecords.Add(mx);
             }
             IsMxEmpty = MxRecords.Count == 0 ? Visibility.Visible : Visibility.Collapsed;
@@ -277,6 +283,7 @@ namespace NetzDesk
             var record = records[0];
             var tokens = record.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             int lookupCount = 0;
+            bool usesPtr = false;
 
             foreach (var tokenRaw in tokens)
             {
@@ -350,7 +357,7 @@ namespace NetzDesk
                     case "ip4": desc = "Erlaubt diese exakte IPv4-Adresse oder das Subnetz."; break;
                     case "ip6": desc = "Erlaubt diese exakte IPv6-Adresse oder das Subnetz."; break;
                     case "redirect": desc = "Leitet die Validierung auf einen anderen Record um."; lookupCount++; break;
-                    case "ptr": desc = "Veraltet. Führt Reverse-DNS Lookup durch."; lookupCount++; break;
+                    case "ptr": desc = "Veraltet. Führt Reverse-DNS Lookup durch."; lookupCount++; usesPtr = true; break;
                     case "all": desc = "Gilt für alle restlichen, nicht explizit genannten IPs."; break;
                 }
 
@@ -372,7 +379,7 @@ namespace NetzDesk
             else
                 AddTestResult(SpfTests, "SPF Multiple Records", "Nur ein gültiger SPF-Record vorhanden.", true);
 
-            if (record.Contains("ptr"))
+            if (usesPtr)
                 AddTestResult(SpfTests, "SPF Type PTR Check", "WARNUNG: Das veraltete 'ptr' Attribut wird verwendet.", false, true);
             else
                 AddTestResult(SpfTests, "SPF Type PTR Check", "Keine veralteten PTR-Einträge gefunden.", true);
@@ -522,7 +529,7 @@ namespace NetzDesk
         /// </summary>
         private async Task<string[]> RunPowerShellAsync(string command)
         {
-            var proc = new Process
+            using var proc = new Process
             {
                 StartInfo = new ProcessStartInfo
                 {

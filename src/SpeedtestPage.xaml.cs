@@ -268,9 +268,10 @@ namespace NetzDesk
                 catch
                 {
                     // Any failure, including the 10-second timeout, drops this mirror and moves on
-                    // to the next.
+                    // to the next; a user cancel ends the run as cancelled.
                     initialResponse?.Dispose();
                     initialResponse = null;
+                    token.ThrowIfCancellationRequested();
                     continue;
                 }
             }
@@ -286,6 +287,7 @@ namespace NetzDesk
             long totalBytesReadAcrossAllStreams = 0;
 
             var tasks = new System.Collections.Generic.List<Task>();
+            Exception? streamError = null;
             var stopwatch = Stopwatch.StartNew();
             // stopwatch times the whole download, while uiUpdateTimer only spaces out UI updates
             // and is restarted by UpdateUI.
@@ -297,7 +299,8 @@ namespace NetzDesk
                 {
                     // Cancellation is rethrown so that Task.WhenAll ends as cancelled and the
                     // click handler reports the abort. Any other error ends only this stream, and
-                    // the bytes it already counted remain in the total.
+                    // the bytes it already counted remain in the total; it is kept so that a run
+                    // in which no stream read anything reports it.
                     try
                     {
                         using HttpResponseMessage resp = await client.GetAsync(finalUrl, HttpCompletionOption.ResponseHeadersRead, token);
@@ -319,12 +322,13 @@ namespace NetzDesk
                         }
                     }
                     catch (OperationCanceledException) { throw; }
-                    catch (Exception) { }
+                    catch (Exception ex) { streamError = ex; }
                 }, token));
             }
 
             // Completes when every stream has ended, and throws if any of them was cancelled.
             await Task.WhenAll(tasks);
+            if (totalBytesReadAcrossAllStreams == 0 && streamError != null) throw streamError;
 
             stopwatch.Stop();
             // The final update uses the stopped stopwatch's total time, passes no timer and shows

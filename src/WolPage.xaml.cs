@@ -189,9 +189,12 @@ namespace NetzDesk
         /// success or timeout.
         /// </summary>
         private bool _isPinging = false;
+        // Counts the monitors started, so one left over from a cancelled run stops.
+        private int _pingRun;
         private async Task StartPingMonitorAsync(string ip)
         {
             _isPinging = true;
+            int run = ++_pingRun;
             Log("Warte auf Bootvorgang... Prüfe Erreichbarkeit von " + ip + " (Timeout in 60s)", "Gray");
             
             using var ping = new Ping();
@@ -200,14 +203,14 @@ namespace NetzDesk
             int maxAttempts = 60; // 60 Sekunden Timeout
             int attempts = 0;
 
-            while (attempts < maxAttempts && _isPinging)
+            while (attempts < maxAttempts && _isPinging && run == _pingRun)
             {
                 try
                 {
                     // A reply with a non-success status, such as a timeout, does not throw; it
                     // simply moves on to the next attempt.
                     var reply = await ping.SendPingAsync(ip, 1000);
-                    if (reply.Status == IPStatus.Success)
+                    if (reply.Status == IPStatus.Success && run == _pingRun)
                     {
                         Log($"Erfolg! Das Gerät {ip} hat geantwortet und ist nun ONLINE (Ping: {reply.RoundtripTime}ms).", "YellowGreen");
                         _isPinging = false;
@@ -223,7 +226,7 @@ namespace NetzDesk
 
             // The flag is still true only if the attempts ran out. After a cancel it is already
             // false, and the click handler has already logged and reset the UI.
-            if (_isPinging)
+            if (_isPinging && run == _pingRun)
             {
                 Log($"Zeitüberschreitung: Das Gerät {ip} hat nach 60 Sekunden nicht auf Pings reagiert.", "Orange");
                 _isPinging = false;
@@ -242,7 +245,7 @@ namespace NetzDesk
             }
             catch { } // Versuche Ping zum Auffüllen des ARPs anzustoßen
 
-            var proc = new Process
+            using var proc = new Process
             {
                 StartInfo = new ProcessStartInfo
                 {

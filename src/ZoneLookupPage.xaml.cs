@@ -123,8 +123,12 @@ namespace NetzDesk
             }
         }
 
+        // Counts the lookups started, so an earlier one that is still running stops adding rows.
+        private int _lookupId;
+
         private async Task PerformReverseLookupAsync(string ip)
         {
+            int lookupId = ++_lookupId;
             CurrentIp = ip;
             ReverseIpRecords.Clear();
 
@@ -196,6 +200,7 @@ namespace NetzDesk
             // returns once the callback is queued, not when it has run.
             DispatcherQueue.TryEnqueue(() =>
             {
+                if (lookupId != _lookupId) return;
                 bool alternateRow = false;
 
                 // Skips blank values, and the stripe flag toggles only for rows actually added, so
@@ -289,6 +294,7 @@ namespace NetzDesk
 
         private async Task PerformZoneLookupAsync(string domain)
         {
+            int lookupId = ++_lookupId;
             CurrentDomain = domain;
             ZoneRecords.Clear();
 
@@ -345,7 +351,7 @@ namespace NetzDesk
                 // produces; this avoids quoting the multi-line script on the command line.
                 string encodedCommand = Convert.ToBase64String(Encoding.Unicode.GetBytes(psScript));
 
-                Process proc = new Process
+                using Process proc = new Process
                 {
                     StartInfo = new ProcessStartInfo
                     {
@@ -363,6 +369,7 @@ namespace NetzDesk
                 // block on a full output pipe.
                 string output = await proc.StandardOutput.ReadToEndAsync();
                 await proc.WaitForExitAsync();
+                if (lookupId != _lookupId) return;
 
                 ParseZoneOutput(output, domain);
                 RecordCountStr = $"({ZoneRecords.Count} Einträge gefunden)";
@@ -370,9 +377,12 @@ namespace NetzDesk
             catch (Exception) { }
             finally
             {
-                LoadingRing.IsActive = false;
-                ZoneContainer.Visibility = Microsoft.UI.Xaml.Visibility.Visible;
-                MainScroll.ChangeView(null, 0, null);
+                if (lookupId == _lookupId)
+                {
+                    LoadingRing.IsActive = false;
+                    ZoneContainer.Visibility = Microsoft.UI.Xaml.Visibility.Visible;
+                    MainScroll.ChangeView(null, 0, null);
+                }
             }
         }
 
