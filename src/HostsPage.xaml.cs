@@ -80,8 +80,6 @@ namespace NetzDesk
                     if (string.IsNullOrWhiteSpace(line) || line.StartsWith("#")) continue;
 
                     // Parser mit Kommentar-Abtrennung
-                    string ipAddress = "";
-                    string hostname = "";
                     string comment = "";
 
                     int commentIndex = line.IndexOf('#');
@@ -98,13 +96,10 @@ namespace NetzDesk
                     // without a row.
                     if (parts.Length >= 2)
                     {
-                        ipAddress = parts[0];
-                        hostname = string.Join(" ", parts[1..]);
-                        
                         HostsEntries.Add(new HostsEntryItem
                         {
-                            IpAddress = ipAddress,
-                            Hostname = hostname,
+                            IpAddress = parts[0],
+                            Hostname = string.Join(" ", parts[1..]),
                             Comment = comment,
                             RowBackground = useAltBg ? "#05FFFFFF" : "Transparent"
                         });
